@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
+using UpdateService = LORLALIN.KodiDatabaseViewer.UpdateService;
 
 namespace UpdaterV2 {
     public partial class Updater : Form {

@@ -17,7 +17,8 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         {
             try
             {
-                // Copy File local
+                // Copy File local; the offline folder does not exist before the first sync
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(DataBase.RemoteSQLiteOfflinePath));
                 System.IO.File.Copy(DataBase.RemoteSQLitePath, DataBase.RemoteSQLiteOfflinePath, true);
                 // This runs only after the copy succeeds, so LastSync always marks the last good
                 // copy.

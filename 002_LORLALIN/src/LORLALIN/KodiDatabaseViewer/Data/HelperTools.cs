@@ -14,7 +14,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         public static bool CheckConfig()
         {
             var result = true;
-            if (DataBase.Type == DatabaseType.SQLite64)
+            if (DataBase.Type == DatabaseType.SQLite)
             {
                 if (File.Exists(DataBase.SQLitePath) == false)
                 {

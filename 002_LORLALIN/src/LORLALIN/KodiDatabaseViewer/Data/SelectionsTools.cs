@@ -6,14 +6,9 @@ using Dapper;
 using MySql.Data.MySqlClient;
 using System.Data.SQLite;
 using LORLALIN.Tools;
-using LORLALIN.Tools.GracenoteDBSearch;
-using LORLALIN.Tools.OMDbSearch;
 using LORLALIN.KodiDatabaseViewer.Models;
-using LORLALIN.Tools.RottenTomatoesSearch;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
-using LORLALIN.Tools.TVDBSearch;
-using LORLALIN.Tools.TMDb;
 using XBMCDatabaseViewer.Forms;
 
 namespace LORLALIN.KodiDatabaseViewer.Data
@@ -66,7 +61,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 
             // Both SQLite variants share one code path. A type matching none of the branches
             // returns an empty list.
-            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite64)
+            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
@@ -187,7 +182,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                             {0}", sqlstring);
 
             List<Shows> listSerie = new List<Shows>();
-            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite64)
+            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
@@ -286,7 +281,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 
             var SeriesList = new List<Season>();
 
-            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite64)
+            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
@@ -392,7 +387,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 {0}", sqlstring);
 
             List<Episodes> listSerie = new List<Episodes>();
-            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite64)
+            if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
@@ -488,7 +483,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             // update fails, the movie update stays committed.
             foreach (var sql in lstsql)
             {
-                if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite64)
+                if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
                 {
                     using (var con = new SQLiteConnection(DataBase.ConnectionString))
                     {

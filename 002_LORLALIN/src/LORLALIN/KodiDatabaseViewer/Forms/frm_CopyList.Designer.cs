@@ -173,7 +173,6 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             this.btn_CopyAbord.Size = new System.Drawing.Size(124, 23);
             this.btn_CopyAbord.TabIndex = 8;
             this.btn_CopyAbord.Text = "Kopieren abbrechen";
-            this.btn_CopyAbord.Visible = false;
             this.btn_CopyAbord.Click += new System.EventHandler(this.btn_CopyAbord_Click);
             // 
             // bg_FileCopy

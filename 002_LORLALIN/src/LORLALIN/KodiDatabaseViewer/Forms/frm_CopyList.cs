@@ -63,8 +63,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             if (CopyMedia.GetCopyMediaList().Count() > 0)
             {
                 int ID = int.Parse(gv_CopyList.GetFocusedRowCellValue("ID").ToString());
-                // An entry in the Copy state is kept in the list.
-                if (CopyMedia.GetCopyMediaList().Where(x => x.ID == ID).FirstOrDefault().State != CopyMedia.State.Copy)
+                // An entry in the Busy state is kept in the list.
+                if (CopyMedia.GetCopyMediaList().Where(x => x.ID == ID).FirstOrDefault().State != CopyMedia.State.Busy)
                 {
                     CopyMedia.RemoveCopyMedia(ID);
                 }

@@ -818,9 +818,9 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             {
                 // If the remote file cannot be reached, the offline copy is used when one exists.
                 // Otherwise the user is only warned.
-                if (!File.Exists(Models.DataBase.RemoteSQLitePath))
+                if (!System.IO.File.Exists(Models.DataBase.RemoteSQLitePath))
                 {
-                    if (File.Exists(Models.DataBase.RemoteSQLiteOfflinePath))
+                    if (System.IO.File.Exists(Models.DataBase.RemoteSQLiteOfflinePath))
                     {
                         Models.DataBase.RemoteSQLiteOfflineAktiv = true;
                         cb_CopyToLocal.Visible = false;
@@ -879,7 +879,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         {
             var MediaTitel = xtraTabControl.SelectedTabPageIndex == 0 ?
                                      gv_Filme.GetFocusedRowCellValue("FilmTitel").ToString() :
-                                     gv_Episode.GetFocusedRowCellValue("SerienTitle").ToString();
+                                     gv_Episode.GetFocusedRowCellValue("Title").ToString();
            
             // A file already in the copy list is recognised by its full path, so the same file
             // cannot be added twice.

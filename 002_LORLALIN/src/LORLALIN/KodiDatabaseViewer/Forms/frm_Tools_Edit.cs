@@ -78,6 +78,9 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         {
             try
             {
+                // Cleared so that the success text at the end does not cover a note given during
+                // this look-up.
+                lb_Info.Text = string.Empty;
                 client.DefaultLanguage = "de";
                 client.DefaultCountry = "DE";
 
@@ -162,8 +165,11 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                     tb_Trailer.Text = MovieVideos.Results.FirstOrDefault().Key;
                 }
 
-                lb_Info.Text = @"Filminformationen erfolgreich geladen!";
-                lb_Info.ForeColor = Color.Green;
+                if (lb_Info.Text == string.Empty)
+                {
+                    lb_Info.Text = @"Filminformationen erfolgreich geladen!";
+                    lb_Info.ForeColor = Color.Green;
+                }
                 TimerSet();
             }
             catch (Exception)
