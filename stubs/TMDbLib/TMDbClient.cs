@@ -18,7 +18,7 @@ namespace TMDbLib.Client
         // The key, SSL flag and host are accepted and not used.
         public TMDbClient(string apiKey, bool useSsl, string baseUrl)
         {
-            catalogue = XElement.Load(Path.Combine(Path.GetDirectoryName(typeof(TMDbClient).Assembly.Location), "catalogue.xml"));
+            catalogue = XElement.Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(TMDbClient).Assembly.CodeBase).LocalPath), "catalogue.xml"));
         }
 
         // Picks the videos' language. The country is kept and not used.
