@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -106,6 +107,19 @@ namespace DevExpress.XtraEditors
         /// substitute font would scale every control away from where the designer put it.
         /// </summary>
         public new AutoScaleMode AutoScaleMode { get; set; }
+
+        /// <summary>
+        /// Mono's system tool strip renderer fills a Transparent background with black, so a tool
+        /// strip set Transparent on the form takes the form's colour before the form loads.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (ToolStrip strip in Controls.OfType<ToolStrip>().Where(s => s.BackColor == Color.Transparent))
+            {
+                strip.BackColor = BackColor;
+            }
+            base.OnLoad(e);
+        }
     }
 
     public class SimpleButton : Button

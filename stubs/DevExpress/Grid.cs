@@ -239,13 +239,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private object RowAt(int handle) => handle >= 0 && handle < Rows.Count ? Rows[handle] : null;
 
-        /// <summary>Takes new rows. With raise, row 0 is focused and reported.</summary>
+        /// <summary>
+        /// Takes new rows. With raise, row 0 is focused, and reported only if another handle was
+        /// focused before: new rows under the same handle raise no FocusedRowChanged.
+        /// </summary>
         internal void SetSource(IEnumerable rows, bool raise)
         {
             source = rows;
             Rows = Sort(rows);
             UpdateRowCount();
-            Focus(raise && Rows.Count > 0 ? 0 : InvalidRowHandle, raise, Rows.Count > 0);
+            Focus(raise && Rows.Count > 0 ? 0 : InvalidRowHandle, raise);
         }
 
         /// <summary>Reads the source again and keeps the focused handle where it still exists.</summary>
@@ -253,17 +256,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Rows = Sort(source);
             UpdateRowCount();
-            Focus(Rows.Count == 0 ? InvalidRowHandle : Math.Min(Math.Max(Focused, 0), Rows.Count - 1), true, false);
+            Focus(Rows.Count == 0 ? InvalidRowHandle : Math.Min(Math.Max(Focused, 0), Rows.Count - 1), true);
             Grid?.Invalidate();
         }
 
-        private void Focus(int handle, bool raise, bool always)
+        private void Focus(int handle, bool raise)
         {
             int prev = Focused;
             Focused = handle;
             SyncCurrentCell();
             Detail?.SetSource(ChildRows(RowAt(handle)), false);
-            if (raise && (always || prev != handle))
+            if (raise && prev != handle)
             {
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
             }
@@ -361,7 +364,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!syncing && Grid.CurrentCell != null && Grid.CurrentCell.RowIndex != Focused)
                 {
-                    Focus(Grid.CurrentCell.RowIndex, true, false);
+                    Focus(Grid.CurrentCell.RowIndex, true);
                 }
             };
             ColumnsChanged();

@@ -35,12 +35,7 @@ namespace LORLALIN.Tests
             // Main windows of earlier tests stay subscribed to the static ListChange; only this test's window may react.
             typeof(MovieEditor).GetField("ListChange", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             MovieEditor.IsFrmOpen = false;
-            string script = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(script, "stubs", "MyVideos116.sql")))
-                script = Path.GetDirectoryName(script);
-            string folder = Directory.CreateDirectory(Path.Combine(dir, "KODI", "userdata", "Database")).FullName;
-            using (var p = Process.Start(new ProcessStartInfo("sqlite3", string.Format("\"{0}\" \".read '{1}'\"", Path.Combine(folder, "MyVideos116.db"), Path.Combine(script, "stubs", "MyVideos116.sql"))) { UseShellExecute = false }))
-                p.WaitForExit();
+            StandInDatabase.Create(Path.Combine(dir, "KODI", "userdata", "Database", "MyVideos116.db"));
             DataBase.RemoteSQLiteOfflineAktiv = false;
             Movies.MovieList = SelectionsTools.GetFilme();
         }

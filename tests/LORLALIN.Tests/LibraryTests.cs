@@ -310,19 +310,13 @@ namespace LORLALIN.Tests
         /// </summary>
         private string Db(string folder, string name, Func<string, string> edit = null)
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory, script;
-            while (!File.Exists(script = Path.Combine(root, "stubs", "MyVideos116.sql")))
-                root = Path.GetDirectoryName(root);
+            string script = null;
             if (edit != null)
             {
-                File.WriteAllText(Path.Combine(dir, "edited.sql"), edit(File.ReadAllText(script)));
                 script = Path.Combine(dir, "edited.sql");
+                File.WriteAllText(script, edit(File.ReadAllText(StandInDatabase.Script)));
             }
-            Directory.CreateDirectory(folder);
-            string file = Path.Combine(folder, name);
-            using (var p = Process.Start(new ProcessStartInfo("sqlite3", string.Format("\"{0}\" \".read '{1}'\"", file, script)) { UseShellExecute = false }))
-                p.WaitForExit();
-            return file;
+            return StandInDatabase.Create(Path.Combine(folder, name), script);
         }
 
         private static void Touch(string folder, string name)

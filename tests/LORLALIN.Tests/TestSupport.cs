@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -54,6 +56,38 @@ namespace LORLALIN.Tests
                 System.Threading.Thread.Sleep(10);
             }
             return true;
+        }
+    }
+
+    public static class StandInDatabase
+    {
+        /// <summary>
+        /// stubs/MyVideos116.sql, found upwards from the test's folder.
+        /// </summary>
+        public static string Script
+        {
+            get
+            {
+                string root = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(root, "stubs", "MyVideos116.sql")))
+                {
+                    root = Path.GetDirectoryName(root);
+                }
+                return Path.Combine(root, "stubs", "MyVideos116.sql");
+            }
+        }
+
+        /// <summary>
+        /// Creates the SQLite file from the script (the stand-in's by default) with the sqlite3 command.
+        /// </summary>
+        public static string Create(string file, string script = null)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            using (var p = Process.Start(new ProcessStartInfo("sqlite3", string.Format("\"{0}\" \".read '{1}'\"", file, script ?? Script)) { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+            }
+            return file;
         }
     }
 }
