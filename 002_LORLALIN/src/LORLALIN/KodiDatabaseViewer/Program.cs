@@ -14,7 +14,11 @@ namespace LORLALIN.KodiDatabaseViewer
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frm_HauptFenster());
+            frm_HauptFenster hauptFenster = new frm_HauptFenster();
+            // Under Mono, Application.Exit from a modal dialog (Updates) ends only the dialog's
+            // loop; once the main window is gone, the program ends.
+            hauptFenster.Disposed += (sender, e) => Application.Idle += (s, a) => Environment.Exit(0);
+            Application.Run(hauptFenster);
         }
     }
 }
