@@ -110,13 +110,17 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Mono's system tool strip renderer fills a Transparent background with black, so a tool
-        /// strip set Transparent on the form takes the form's colour before the form loads.
+        /// strip set Transparent on the form takes the form's colour before the form loads. Mono's
+        /// menu font is larger than the one the designers' strip widths were made for, so the
+        /// form's tool strips take the form's font.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            foreach (ToolStrip strip in Controls.OfType<ToolStrip>().Where(s => s.BackColor == Color.Transparent))
+            foreach (ToolStrip strip in Controls.OfType<ToolStrip>())
             {
-                strip.BackColor = BackColor;
+                strip.Font = Font;
+                if (strip.BackColor == Color.Transparent)
+                    strip.BackColor = BackColor;
             }
             base.OnLoad(e);
         }
