@@ -88,9 +88,9 @@ namespace CopyComponent
             }
 
             // The destination is created or truncated before the source is opened, so a failing
-            // source open leaves an empty target file.
-            FileStream destinationFileStream = new FileStream(destinationInfo.FullName, FileMode.Create, FileAccess.Write);
-            FileStream sourceFileStream = new FileStream(source, FileMode.Open, FileAccess.Read);
+            // source open leaves an empty target file. Both files are closed however the copy ends.
+            using FileStream destinationFileStream = new FileStream(destinationInfo.FullName, FileMode.Create, FileAccess.Write);
+            using FileStream sourceFileStream = new FileStream(source, FileMode.Open, FileAccess.Read);
 
             // The buffer is never larger than the file; a zero-length file gives a zero-length
             // buffer, so Read returns 0, the loop never runs and an empty target remains.
@@ -109,16 +109,17 @@ namespace CopyComponent
 
             DateTime startTime = System.DateTime.Now;
             
-            // Each write uses the requested length, not the count Read returned; the buffer resize
-            // below keeps that length equal to the bytes left.
-            while (sourceFileStream.Read(bytes, 0, totalBytesRead) > 0)
+            // Each write and the count use the bytes Read returned, which can be fewer than asked
+            // for; the buffer resize below keeps the request at most the bytes left.
+            int bytesRead;
+            while ((bytesRead = sourceFileStream.Read(bytes, 0, totalBytesRead)) > 0)
             {
-                destinationFileStream.Write(bytes, 0, totalBytesRead);
+                destinationFileStream.Write(bytes, 0, bytesRead);
 
                 // Percent is taken before this chunk is added, so the first event always reports
                 // 0. For a 100000-byte file the events show 0, 32.768, 65.536 and 98.304.
                 percent = (1.0 * (bytesReceived * 100)) / totalBytesReceived;
-                bytesReceived += bytes.Length;
+                bytesReceived += bytesRead;
 
                 int elapsedTime = (int)Math.Round(System.DateTime.Now.Subtract(startTime).TotalMilliseconds, MidpointRounding.AwayFromZero);
                 if (elapsedTime > 0)

@@ -62,7 +62,10 @@ namespace UpdaterV2 {
                     Query.Enqueue(i);
                 }
                 DownloadNextFileFromQueue();
-            } catch (Exception) { }
+            } catch (Exception ex) {
+                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{ex.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }
         }
 
         public void DownloadNextFileFromQueue() {
@@ -85,7 +88,10 @@ namespace UpdaterV2 {
                     Process.Start(GetPathInProgramFolder(Update.PrimaryExe));
                     Application.Exit();
                 }
-            } catch (Exception) { }
+            } catch (Exception ex) {
+                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{ex.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }
         }
 
         private static string GetPathInProgramFolder(string relativePath) {
@@ -99,6 +105,12 @@ namespace UpdaterV2 {
 
         private void webClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e) {
             if (this.DialogResult == DialogResult.Abort) {
+                Close();
+                return;
+            }
+            // A failed file stops the update: the program is not started with a broken install.
+            if (e.Error != null) {
+                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{e.Error.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
                 return;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -80,13 +81,6 @@ namespace LORLALIN.Tests
             // posts to the first thread that used it).
             SynchronizationContext.SetSynchronizationContext(new FormContext(form));
             return form;
-        }
-
-        private sealed class FormContext : SynchronizationContext
-        {
-            private readonly Control control;
-            public FormContext(Control control) => this.control = control;
-            public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
         }
 
         private static IEnumerable<DataGridView> Grids(Control control) =>
@@ -169,10 +163,31 @@ namespace LORLALIN.Tests
             Assert.Matches(@"^32 KB von 97,7 KB heruntergeladen \(0%\) \[00:00:\d\d\] \| [\d.,]+ Kb/sec$", seen[0]);
             Assert.Equal(new[] { "Fertig (97,7 KB)", "Fertig (1,5 KB)" }, CopyMedia.MediaList.Select(m => m.Progress));
             Assert.Equal("0 Kb/sec", rate.Text);
+            // Four steps of a.mkv and one of b.mkv: each step is reported once.
+            Assert.Equal(5, seen.Count);
         }
 
         [Fact]
-        public void CopyList_CancelStopsAfterTheFileDeletesItsCopyAndPutsItBack()
+        public void CopyList_AFailedCopyShowsItsErrorAndGoesBackToWaiting()
+        {
+            string a = MakeFile("a.mkv", 1000);
+            frm_CopyList form = OpenCopyList(a);
+            File.Delete(a);
+            Get<TextEdit>(form, "tb_CopyTarget").Text = Folder("ziel");
+
+            using (MessageBoxWatcher boxes = new MessageBoxWatcher())
+            {
+                Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
+                Assert.True(Ui.Pump(() => boxes.Captions.Count > 0));
+                Assert.Equal(new[] { "Fehler" }, boxes.Captions);
+            }
+            Assert.Equal(CopyMedia.State.Wait, CopyMedia.MediaList[0].State);
+            Assert.StartsWith("Wartend", CopyMedia.MediaList[0].Progress);
+            Assert.True(Get<SimpleButton>(form, "btn_StartCopy").Enabled);
+        }
+
+        [Fact]
+        public void CopyList_CancelStopsTheCopyAtTheNextChunkDeletesItAndPutsItBack()
         {
             string a = MakeFile("a.mkv", 100000), b = MakeFile("b.mkv", 1000);
             string target = Folder("ziel");
@@ -180,13 +195,21 @@ namespace LORLALIN.Tests
             Get<TextEdit>(form, "tb_CopyTarget").Text = target;
             // The copy waits after its first chunk until "Kopieren abbrechen" is clicked.
             ManualResetEvent started = new ManualResetEvent(false), clicked = new ManualResetEvent(false);
-            Get<BinaryCopy>(form, "bCopy").BinaryCopyEvent += (s, e) => { started.Set(); clicked.WaitOne(5000); };
+            List<long> steps = new List<long>();
+            Get<BinaryCopy>(form, "bCopy").BinaryCopyEvent += (s, e) => { steps.Add(e.BytesReceived); started.Set(); clicked.WaitOne(5000); };
             Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
             Assert.True(started.WaitOne(5000));
+            // An entry added while the copy runs does not unlock start.
+            Label sum = Get<Label>(form, "lb_Sum");
+            string before = sum.Text;
+            CopyMedia.AddCopyMedia("c.mkv", MakeFile("c.mkv", 2048));
+            Assert.True(Ui.Pump(() => sum.Text != before, 3000));
+            Assert.False(Get<SimpleButton>(form, "btn_StartCopy").Enabled);
             Get<SimpleButton>(form, "btn_CopyAbord").PerformClick();
             clicked.Set();
 
             Assert.True(Ui.Pump(() => CopyMedia.MediaList[0].State == CopyMedia.State.Wait, 5000));
+            Assert.Equal(new long[] { 32768 }, steps);
             Assert.Empty(Directory.GetFiles(target));
             Assert.Equal("Wartend (97,7 KB)", CopyMedia.MediaList[0].Progress);
             Assert.Equal(CopyMedia.State.Wait, CopyMedia.MediaList[1].State);
@@ -235,6 +258,38 @@ namespace LORLALIN.Tests
             Assert.Equal(Enumerable.Range(1, chunks).Select(i => Math.Min(i * 32768L, size)), steps.Select(e => e.BytesReceived));
             // Percent is taken before the chunk is added.
             Assert.Equal(Enumerable.Range(0, chunks).Select(i => i * 32768.0 * 100 / size), steps.Select(e => e.Percent));
+        }
+
+        [Fact]
+        public void Copy_WritesOnlyTheBytesReadWhenTheSourceShrinks()
+        {
+            string source = MakeFile("quelle.bin", 100000), target = Folder("ziel");
+            BinaryCopy copy = new BinaryCopy();
+            // After the first chunk the source is cut to 40000 bytes, as by the program writing it.
+            copy.BinaryCopyEvent += (s, e) =>
+            {
+                if (e.BytesReceived == 32768)
+                    Process.Start("truncate", $"-s 40000 \"{source}\"").WaitForExit();
+            };
+
+            copy.Copy(source, target, false);
+
+            Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(Path.Combine(target, "quelle.bin")));
+        }
+
+        [Fact]
+        public void Copy_ClosesBothFilesWhenTheCopyFails()
+        {
+            string source = MakeFile("quelle.bin", 100000), target = Folder("ziel");
+            BinaryCopy copy = new BinaryCopy();
+            copy.BinaryCopyEvent += (s, e) => throw new OperationCanceledException();
+
+            Assert.Throws<OperationCanceledException>(() => copy.Copy(source, target, false));
+            // A file still open here refuses to be opened without sharing.
+            using (new FileStream(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (new FileStream(Path.Combine(target, "quelle.bin"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
         }
 
         [Fact]

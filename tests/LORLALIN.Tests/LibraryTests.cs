@@ -157,6 +157,7 @@ namespace LORLALIN.Tests
         [InlineData("", "Keine Datenbank Config")]
         [InlineData("KeineDB", "Datenbank Config Fehler")]
         [InlineData("MyVideos75.db", "Version inkompatibel")]
+        [InlineData("MyVideos116.db", "Fehler")]
         public void MainWindow_ShowsItsBoxForEachHarmlessMistake(string setup, string caption)
         {
             if (setup == "KeineDB")
@@ -174,12 +175,41 @@ namespace LORLALIN.Tests
                 Ui.Pump(() => false, 300);
                 Assert.Equal(new[] { caption }, w.Captions);
                 Assert.False(Get<System.ComponentModel.BackgroundWorker>(f, "bw_SQLLoad").IsBusy);
+                // The wait picture goes and the inputs stay off.
+                Assert.False(Get<Control>(f, "pb_PlzWait").Visible);
+                Assert.False(Get<Control>(f, "bt_DBRefresh").Enabled);
             }
         }
 
         #endregion
 
         #region Rules
+
+        [Fact]
+        public void Episodes_AreOrderedByTheirNumber()
+        {
+            Db(LocalDir, "MyVideos116.db");
+            new DataBase();
+            using (var con = new SQLiteConnection(DataBase.ConnectionString))
+            {
+                con.Execute("UPDATE episode SET c13 = @number WHERE idEpisode = 2", new { number = "10" });
+            }
+            Assert.Equal(new[] { "01", "01", "01", "02", "02", "03", "10" }, SelectionsTools.GetEpisodes().Select(x => x.EpisodeNumber));
+        }
+
+        [Fact]
+        public void ToDataTable_KeepsAListAsItIsAndANullableAsItsType()
+        {
+            var table = DataBaseTools.ToDataTable(new[] { new Listed { Names = new List<string> { "Dark" }, Number = 5 } });
+            Assert.Equal(new[] { typeof(List<string>), typeof(int) }, new[] { table.Columns["Names"].DataType, table.Columns["Number"].DataType });
+            Assert.Equal("Dark", ((List<string>)table.Rows[0]["Names"]).Single());
+        }
+
+        public class Listed
+        {
+            public List<string> Names { get; set; }
+            public int? Number { get; set; }
+        }
 
         [Theory]
         [InlineData(DatabaseType.SQLite, "MyVideos75.db MyVideos116.db MyVideos99.db", "", 116)]

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Dapper;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using LORLALIN.KodiDatabaseViewer.Forms;
@@ -53,6 +54,9 @@ namespace LORLALIN.Tests
         [Fact]
         public void Films_SearchFiltersByTitle_FocusShowsTheFilm_ButtonsStartItsFileAndFolder()
         {
+            // Avatar has no plot, and Das Leben der Anderen a codec that has no flag of its own.
+            Sql("UPDATE movie SET c01 = NULL WHERE idMovie = 3");
+            Sql("UPDATE streamdetails SET strVideoCodec = @codec WHERE idFile = 4 AND iStreamType = 0", new { codec = "hevc" });
             using (var w = new MessageBoxWatcher())
             using (Open())
             {
@@ -73,6 +77,8 @@ namespace LORLALIN.Tests
                 Type("A");
                 Assert.Equal(new object[] { "Avatar", "Das Leben der Anderen", "Der Marsianer" }, Rows(films, "FilmTitel"));
                 Assert.Equal(new[] { true, false, true }, Shown("fp_Trailer", "pb_NoTrailer", "pb_3D"));
+                Assert.Equal("Keine Plot Gefunden!", Text("tb_Plot"));
+                Assert.Equal(@"\media\filme\Avatar\Avatar.3D.SBS.mkv", Get<string>("EndgueltigerPath"));
                 Image[] flags = Flags();
                 Focus("gridControl", 0, 1);
                 Assert.StartsWith("Ein Stasi-Hauptmann", Text("tb_Plot"));
@@ -105,6 +111,18 @@ namespace LORLALIN.Tests
                 Focus("gridControl1", 2, 1);
                 Assert.Equal(new[] { "Eine Reise zwischen den Z", "http://image.example/dark_s02e02.jpg", @"\\server\serien\Dark\Staffel 2\Dark.S02E02.mkv" }, Details("EndgueltigerPath"));
                 Assert.Empty(w.Captions);
+            }
+        }
+
+        [Fact]
+        public void Series_TabStaysOffWithoutShows()
+        {
+            Sql("DELETE FROM tvshow");
+            using (Open())
+            {
+                var tabs = Get<DevExpress.XtraTab.XtraTabControl>("xtraTabControl");
+                tabs.SelectedTabPageIndex = 1;
+                Assert.Equal(0, tabs.SelectedTabPageIndex);
             }
         }
 
@@ -197,6 +215,15 @@ namespace LORLALIN.Tests
         private T Get<T>(string field)
         {
             return Field<T>(form, field);
+        }
+
+        /// <summary>Changes the stand-in database before the window reads it.</summary>
+        private void Sql(string sql, object values = null)
+        {
+            using (var c = new SQLiteConnection("Data Source=" + Path.Combine(dir, "KODI", "userdata", "Database", "MyVideos116.db")))
+            {
+                c.Execute(sql, values);
+            }
         }
 
         /// <summary>The values of one field of the view's rows, in row order.</summary>

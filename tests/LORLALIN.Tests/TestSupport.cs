@@ -38,6 +38,17 @@ namespace LORLALIN.Tests
         }
     }
 
+    /// <summary>
+    /// Posts to the control's thread: Mono's WindowsFormsSynchronizationContext posts to the first
+    /// thread that used it, and each test may run on another.
+    /// </summary>
+    public sealed class FormContext : System.Threading.SynchronizationContext
+    {
+        private readonly Control control;
+        public FormContext(Control control) => this.control = control;
+        public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+    }
+
     public static class Ui
     {
         /// <summary>

@@ -134,6 +134,46 @@ namespace LORLALIN.Tests
             Assert.True(Ui.Pump(() => File.Exists(Path.Combine(programm, "gestartet.txt"))));
         }
 
+        [Theory]
+        [InlineData("Datei fehlt auf dem Server")]
+        [InlineData("Datei statt Ordner")]
+        public void Updater_AFailedStepEndsInItsErrorBoxAndStartsNothing(string fault)
+        {
+            // The updater runs here as started from the program folder; its download either gets
+            // an error from the server or finds a file where its folder belongs.
+            string programm = Directory.CreateDirectory(Path.Combine(folder, "Programm")).FullName;
+            if (fault == "Datei fehlt auf dem Server")
+                File.Delete(Path.Combine(folder, "Server", "XBMC Database Viewer", "9.1.0.0", "daten", "info.txt"));
+            else
+                File.WriteAllText(Path.Combine(programm, "daten"), "");
+            string started = Path.Combine(programm, "gestartet.txt"), current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = programm;
+            try
+            {
+                using (MessageBoxWatcher watcher = new MessageBoxWatcher())
+                using (UpdaterV2.Updater updater = new UpdaterV2.Updater())
+                {
+                    // The update as Form1_Load asks for it; the test host has no entry assembly for
+                    // Form1_Load's own check, so the timer's step is started by hand.
+                    Type client = typeof(UpdaterV2.Updater).Assembly.GetType("LORLALIN.KodiDatabaseViewer.UpdateService.UpdateServiceSoapClient");
+                    object update = client.GetMethod("GetUpdate").Invoke(Activator.CreateInstance(client), new object[] { "XBMC Database Viewer", "1.0.0.0" });
+                    typeof(UpdaterV2.Updater).GetField("Update", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(updater, update);
+                    Assert.NotEqual(IntPtr.Zero, updater.Handle);
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(new FormContext(updater));
+                    typeof(UpdaterV2.Updater).GetMethod("Wait_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(updater, new object[] { null, EventArgs.Empty });
+
+                    Assert.True(Ui.Pump(() => watcher.Captions.Count > 0 || File.Exists(started)));
+                    Assert.Equal(new[] { "Fehler!" }, watcher.Captions);
+                    Assert.True(File.Exists(Path.Combine(programm, "UpdateStart.exe")));
+                    Assert.False(Ui.Pump(() => File.Exists(started), 1000));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+        }
+
         [Fact]
         public void Updater_WithoutProgrammAndVersion_ShowsItsErrorBoxAndAsksNothing()
         {

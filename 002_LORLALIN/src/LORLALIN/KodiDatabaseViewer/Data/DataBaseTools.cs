@@ -46,7 +46,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 Type propType = prop.PropertyType;
 
                 // Is it a nullable type? Get the underlying type 
-                if (propType.IsGenericType)
+                if (propType.IsGenericType && propType.GetGenericTypeDefinition() == typeof(Nullable<>))
                     propType = propType.GetGenericArguments()[0];
 
                 dataTable.Columns.Add(prop.Name, propType);

@@ -323,22 +323,27 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 case "xvid":
                     video = LORLALIN.KodiDatabaseViewer.Properties.Resources.xvid;
                     break;
-                // Convert.ToInt32 throws FormatException for text that is neither a listed key nor
-                // a number. A null value converts to 0, which lands in the first bucket.
+                // Text that is neither a listed key nor a number keeps vhs. A null value converts to
+                // 0, which lands in the first bucket.
                 default:
+                    if (value != null && !int.TryParse(value, out _))
+                    {
+                        break;
+                    }
                     // The thresholds are checked in order and the first match wins. Examples: 700
-                    // → _480, 900 → _540, 1000 → _720, 1920 → _1080. Above 1920, vhs is kept.
+                    // → _480, 750 → _576, 900 → _540, 1000 → _720, 1920 → _1080. Above 1920, vhs is
+                    // kept.
                     if (Convert.ToInt32(value) <= 720)
                     {
                         video = LORLALIN.KodiDatabaseViewer.Properties.Resources._480;
                     }
-                    else if (Convert.ToInt32(value) <= 960)
-                    {
-                        video = LORLALIN.KodiDatabaseViewer.Properties.Resources._540;
-                    }
                     else if (Convert.ToInt32(value) <= 768)
                     {
                         video = LORLALIN.KodiDatabaseViewer.Properties.Resources._576;
+                    }
+                    else if (Convert.ToInt32(value) <= 960)
+                    {
+                        video = LORLALIN.KodiDatabaseViewer.Properties.Resources._540;
                     }
                     else if (Convert.ToInt32(value) <= 1280)
                     {
@@ -365,13 +370,13 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             {
                 video = "480p";
             }
-            else if (value <= 960)
-            {
-                video = "540p";
-            }
             else if (value <= 768)
             {
                 video = "576p";
+            }
+            else if (value <= 960)
+            {
+                video = "540p";
             }
             else if (value <= 1280)
             {

@@ -391,14 +391,14 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
-                    listSerie = con.Query<Episodes>(sql).OrderBy(x => x.EpisodeNumber).ToList();
+                    listSerie = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
                 }
             }
             else if (DataBase.Type == DatabaseType.MySQL)
             {
                 using (var con = new MySqlConnection(DataBase.ConnectionString))
                 {
-                    listSerie = con.Query<Episodes>(sql).OrderBy(x => x.EpisodeNumber).ToList();
+                    listSerie = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
                 }
             }
 
@@ -411,7 +411,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 
                 if (!string.IsNullOrWhiteSpace(x.EpisodeNumber))
                 {
-                    // The sort above runs on the stored text before this padding.
+                    // The sort above runs on the stored number, so 2 comes before 10.
                     x.EpisodeNumber = string.Format("{0:00}", int.Parse(x.EpisodeNumber));
                 }
 

@@ -106,7 +106,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             // skipped, so the program stays open.
             try
             {
-                System.Diagnostics.Process.Start($"{Environment.CurrentDirectory}\\{"UpdaterV2.exe"}", $"/programm \"XBMC Database Viewer\" /version {Assembly.GetExecutingAssembly().GetName().Version}");
+                // The updater lies beside this program and updates the folder it runs in.
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo($"{Application.StartupPath}\\{"UpdaterV2.exe"}", $"/programm \"XBMC Database Viewer\" /version {Assembly.GetExecutingAssembly().GetName().Version}") { WorkingDirectory = Application.StartupPath });
                 //aktuellen Datei wird geschlossen
                 Application.Exit();
             }

@@ -48,7 +48,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 else
                 {
                     btn_Remove.Enabled = true;
-                    btn_StartCopy.Enabled = true;
+                    // A running copy keeps start locked; its completion starts the next entry.
+                    btn_StartCopy.Enabled = !bg_FileCopy.IsBusy;
                 }
             }
         }
@@ -129,18 +130,28 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         private void bg_FileCopy_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Runs on the worker thread and must not touch controls. UI updates go through
-            // ReportProgress to ProgressChanged.
+            // ReportProgress to ProgressChanged. The handler is subscribed once, however many files
+            // this worker copies.
+            bCopy.BinaryCopyEvent -= new BinaryCopyStepEventHandler(bCopy_BinaryCopyEvent);
             bCopy.BinaryCopyEvent += new BinaryCopyStepEventHandler(bCopy_BinaryCopyEvent);
-            bCopy.Copy(copyFile.FullPath, copyDestination, true);
-            // CancellationPending is read only after Copy returns. Setting e.Cancel makes
-            // RunWorkerCompleted take its cancelled branch, which deletes the target file and puts
-            // the entry back to Wait.
+            try
+            {
+                bCopy.Copy(copyFile.FullPath, copyDestination, true);
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            // The step handler stops the copy at the next chunk once cancellation is pending.
+            // Setting e.Cancel makes RunWorkerCompleted take its cancelled branch, which deletes
+            // the target file and puts the entry back to Wait.
             if (bg_FileCopy.CancellationPending)
                 e.Cancel = true;
         }
 
         void bCopy_BinaryCopyEvent(object sender, BinaryCopyStepEventArgs e)
         {
+            if (bg_FileCopy.CancellationPending)
+                throw new OperationCanceledException();
             // ReportProgress needs an int percent. The step args are passed as UserState so the UI
             // thread can read bytes received, time remaining and rate.
             bg_FileCopy.ReportProgress(Convert.ToInt32(e.Percent), e);
@@ -172,7 +183,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
 
         private void bg_FileCopy_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled)
+            // A failed copy goes back to Wait like a cancelled one and shows its error.
+            if (e.Cancelled || e.Error != null)
             {
                 File.Delete(string.Format("{0}\\{1}", tb_CopyTarget.Text.TrimEnd(System.IO.Path.DirectorySeparatorChar), copyFile.FileName));
                 copyFile.Progress = string.Format("Wartend ({0})", Tools.Data.ToFuzzyByteString(copyFile.FileSize));
@@ -184,6 +196,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 btn_Search.Enabled = true;
                 btn_StartCopy.Enabled = true;
                 lb_tsRate.Text = "0 Kb/sec";
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {

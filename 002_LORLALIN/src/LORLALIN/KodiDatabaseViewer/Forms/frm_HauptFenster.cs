@@ -33,6 +33,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         #region Private Felder
 
         private string EndgueltigerPath;
+        private string EpisodenTitel;
         private string OrdnerPath;
         private frm_CopyList frm_CList;
 
@@ -67,6 +68,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 Properties.Settings.Default.UpgradeRequired = false;
                 Properties.Settings.Default.Save();
             }
+            // Form1_Load reruns after the settings dialogs; the handler stays subscribed once.
+            MovieEditor.ListChange -= MovieEditor_ListChange;
             MovieEditor.ListChange += MovieEditor_ListChange;
             // The object is not kept. Only its constructor runs, before the static VersionNumber
             // is read on the next line.
@@ -94,6 +97,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             if (Models.DataBase.VersionNumber < 78)
             {
                 MessageBox.Show("Deine Kodi Version ist inkompatibel!\nEs wir mindestens XBMC v13 \"Gotham\" benötigt ", "Version inkompatibel", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                PB_PlzWaitState(false);
                 return;
             }
             // RunWorkerAsync throws InvalidOperationException if the worker is still busy. This
@@ -232,10 +236,10 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 }
                 catch (Exception)
                 {
-                    pb_AudioChannel.ImageLocation = "";
-                    pb_AudioChannel.ImageLocation = "";
-                    pb_Aufloesung.ImageLocation = "";
-                    pb_VideoCodec.ImageLocation = "";
+                    pb_AudioCodec.Image = null;
+                    pb_AudioChannel.Image = null;
+                    pb_Aufloesung.Image = null;
+                    pb_VideoCodec.Image = null;
                 }
                 if (string.IsNullOrEmpty(movie.FilmFanart))
                 {
@@ -256,7 +260,10 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 tb_Plot.Text = "Keine Plot Gefunden!";
                 // The multiline TextBox only breaks lines on CR LF, so bare "\n" from the database
                 // is converted.
-                tb_Plot.Text = movie.FilmPlot.Replace("\n", Environment.NewLine);
+                if (movie.FilmPlot != null)
+                {
+                    tb_Plot.Text = movie.FilmPlot.Replace("\n", Environment.NewLine);
+                }
                // A trailer is shown only when it begins with Globe.YouTubeUrl and has more after
                // that prefix. A value equal to the bare prefix gets the "no trailer" picture.
                if (!string.IsNullOrWhiteSpace(movie.FilmTrailer) && movie.FilmTrailer.StartsWith(Globe.YouTubeUrl) && !movie.FilmTrailer.EndsWith(Globe.YouTubeUrl))
@@ -379,6 +386,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 // string.Format turns a null Path or Filename into an empty string instead of
                 // throwing.
                 EndgueltigerPath = string.Format("{0}{1}", view.GetRowCellValue(e.FocusedRowHandle, "Path"), view.GetRowCellValue(e.FocusedRowHandle, "Filename"));
+                // The copy list takes the title from here: the template gv_Episode holds no rows.
+                EpisodenTitel = Convert.ToString(view.GetRowCellValue(e.FocusedRowHandle, "Title"));
                 bt_LocalAbspielen.Enabled = true;
             }
             catch (Exception)
@@ -651,8 +660,14 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             }
             catch (Exception ex)
             {
-                MessageBox.Show(String.Format("Es ist ein Fehler aufgetreten:\n[{0}]", ex.Message), "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				DisableInputs();
+                // Controls belong to the form's thread. Cancel tells the completion that the lists
+                // are incomplete, so it leaves the inputs off.
+                Invoke(new Action(() =>
+                {
+                    MessageBox.Show(String.Format("Es ist ein Fehler aufgetreten:\n[{0}]", ex.Message), "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DisableInputs();
+                }));
+                e.Cancel = true;
 			}
         }
 
@@ -663,8 +678,13 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             {
                 lb_OfflineModus.Text = String.Format("[Offline Modus - Letzter Sync {0}]", Properties.Settings.Default.LastSync);
             }
-            // With films loaded, EnableInputs also enables the series tab, and the method returns
-            // early. Without films, the series tab is enabled only if shows were found.
+            if (e.Cancelled)
+            {
+                pb_PlzWait.Visible = false;
+                return;
+            }
+            // With films loaded, EnableInputs is called and the method returns early. Either way,
+            // the series tab is enabled only if shows were found.
             if (Movies.MovieList != null && Movies.MovieList.Count > 0)
             {
                 lb_FileCounter.Text = string.Format("Es befinden sich zurzeit {0} Filme in der Kodi Datenbank.", Movies.MovieList.Count());
@@ -705,7 +725,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
 			bt_LocalAbspielen.Enabled = true;
             bt_PathOeffnen.Enabled = true;
             tb_Suchen.Enabled = true;
-            SerienTab.PageEnabled = true;
+            SerienTab.PageEnabled = ShowList.Count > 0;
             btn_CopyBucket.Enabled = true;
 		}
 
@@ -879,7 +899,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         {
             var MediaTitel = xtraTabControl.SelectedTabPageIndex == 0 ?
                                      gv_Filme.GetFocusedRowCellValue("FilmTitel").ToString() :
-                                     gv_Episode.GetFocusedRowCellValue("Title").ToString();
+                                     EpisodenTitel;
            
             // A file already in the copy list is recognised by its full path, so the same file
             // cannot be added twice.

@@ -85,7 +85,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                 client.DefaultCountry = "DE";
 
                 // Any failure here, from the parse of FilmJahr or from the awaited search, reaches
-                // the catch below, which returns without a message.
+                // the catch below, which notes it.
                 var MovieSearch = client.SearchMovieAsync(MovieEditor.FilmTitel, 0, true, int.Parse(MovieEditor.FilmJahr)).Result;
                 if (MovieSearch.Results.Count == 0)
                 {
@@ -160,9 +160,10 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                     tb_Year.Text = movie.ReleaseDate.Value.Year.ToString();
                 }
 
-                if (cb_Trailer.Checked)
+                // Only a video of type "Trailer" replaces the key; without one the stored key stays.
+                if (cb_Trailer.Checked && MovieVideos.Results.Any(x => x.Type == "Trailer"))
                 {
-                    tb_Trailer.Text = MovieVideos.Results.FirstOrDefault().Key;
+                    tb_Trailer.Text = MovieVideos.Results.First(x => x.Type == "Trailer").Key;
                 }
 
                 if (lb_Info.Text == string.Empty)
@@ -174,7 +175,9 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             }
             catch (Exception)
             {
-                return;
+                lb_Info.Text = @"Die Filminformationen konnten nicht geladen werden.";
+                lb_Info.ForeColor = Color.DarkRed;
+                TimerSet();
             }
         }
 
