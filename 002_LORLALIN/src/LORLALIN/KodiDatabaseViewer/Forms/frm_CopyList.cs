@@ -183,10 +183,12 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
 
         private void bg_FileCopy_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // A failed copy goes back to Wait like a cancelled one and shows its error.
+            // A failed copy goes back to Wait like a cancelled one and shows its error. Its target
+            // is kept: a copy can fail before it has touched the file there.
             if (e.Cancelled || e.Error != null)
             {
-                File.Delete(string.Format("{0}\\{1}", tb_CopyTarget.Text.TrimEnd(System.IO.Path.DirectorySeparatorChar), copyFile.FileName));
+                if (e.Cancelled)
+                    File.Delete(string.Format("{0}\\{1}", tb_CopyTarget.Text.TrimEnd(System.IO.Path.DirectorySeparatorChar), copyFile.FileName));
                 copyFile.Progress = string.Format("Wartend ({0})", Tools.Data.ToFuzzyByteString(copyFile.FileSize));
                 int gridRow = gv_CopyList.LocateByValue("ID", copyFile.ID);
                 gv_CopyList.SetRowCellValue(gridRow, "Progress", CopyMedia.GetProgress(copyFile.ID));
