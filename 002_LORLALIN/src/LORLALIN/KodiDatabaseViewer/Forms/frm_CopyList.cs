@@ -19,6 +19,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         public frm_CopyList()
         {
             InitializeComponent();
+            bCopy.BinaryCopyEvent += new BinaryCopyStepEventHandler(bCopy_BinaryCopyEvent);
         }
 
         private void CopyList_Load(object sender, EventArgs e)
@@ -130,10 +131,8 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         private void bg_FileCopy_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Runs on the worker thread and must not touch controls. UI updates go through
-            // ReportProgress to ProgressChanged. The handler is subscribed once, however many files
-            // this worker copies.
-            bCopy.BinaryCopyEvent -= new BinaryCopyStepEventHandler(bCopy_BinaryCopyEvent);
-            bCopy.BinaryCopyEvent += new BinaryCopyStepEventHandler(bCopy_BinaryCopyEvent);
+            // ReportProgress to ProgressChanged, from the step handler subscribed once in the
+            // constructor.
             try
             {
                 bCopy.Copy(copyFile.FullPath, copyDestination, true);
