@@ -63,8 +63,7 @@ namespace UpdaterV2 {
                 }
                 DownloadNextFileFromQueue();
             } catch (Exception ex) {
-                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{ex.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                ShowErrorAndClose(ex);
             }
         }
 
@@ -89,9 +88,16 @@ namespace UpdaterV2 {
                     Application.Exit();
                 }
             } catch (Exception ex) {
-                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{ex.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                ShowErrorAndClose(ex);
             }
+        }
+
+        /// <summary>
+        /// Ends the update at a failed step: the error is shown and the program is not started.
+        /// </summary>
+        private void ShowErrorAndClose(Exception error) {
+            MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{error.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Close();
         }
 
         private static string GetPathInProgramFolder(string relativePath) {
@@ -110,8 +116,7 @@ namespace UpdaterV2 {
             }
             // A failed file stops the update: the program is not started with a broken install.
             if (e.Error != null) {
-                MessageBox.Show($"Es ist ein Fehler aufgetreten:\n[{e.Error.Message}]", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                ShowErrorAndClose(e.Error);
                 return;
             }
 
