@@ -17,7 +17,7 @@ using Xunit;
 
 namespace LORLALIN.Tests
 {
-    /// <summary>Issue 5: the copy list (main window, frm_CopyList, CopyMedia) and BinaryCopy's rules.</summary>
+    /// <summary>The copy list (main window, frm_CopyList, CopyMedia) and BinaryCopy's rules.</summary>
     public class CopyTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "CopyTests_" + Guid.NewGuid().ToString("N"));
@@ -86,7 +86,7 @@ namespace LORLALIN.Tests
         private static IEnumerable<DataGridView> Grids(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => c is DataGridView grid ? new[] { grid } : Grids(c));
 
-        #region Job 1: frm_HauptFenster
+        #region frm_HauptFenster
 
         [Fact]
         public void MainWindow_AddsTheFocusedFilmOrEpisodeAndOpensTheListOnce()
@@ -134,7 +134,7 @@ namespace LORLALIN.Tests
 
         #endregion
 
-        #region Job 2: frm_CopyList
+        #region frm_CopyList
 
         [Fact]
         public void CopyList_CopiesTheWaitingEntriesOneAfterTheOther()

@@ -17,7 +17,7 @@ using Xunit;
 namespace LORLALIN.Tests
 {
     /// <summary>
-    /// Issue 6: the film editor (frm_Tools_Edit) on the stand-in database and the TMDb stand-in's catalogue.
+    /// The film editor (frm_Tools_Edit) on the stand-in database and the TMDb stand-in's catalogue.
     /// </summary>
     public class EditorTests : IDisposable
     {

@@ -19,7 +19,7 @@ using Xunit;
 namespace LORLALIN.Tests
 {
     /// <summary>
-    /// Loading the library (jobs 1-4, 8 and their rules) on the stand-in database in SQLite and MariaDB.
+    /// Choosing and loading the library, and the rules it is read by, on the stand-in database in SQLite and MariaDB.
     /// </summary>
     public class LibraryTests : IDisposable
     {
@@ -53,7 +53,7 @@ namespace LORLALIN.Tests
                 Directory.Delete(Offline, true);
         }
 
-        #region Jobs
+        #region Choosing and loading
 
         [Fact]
         public void Einstellungen_SavesTheChosenDatabaseAndTheMainWindowReloads()
@@ -183,7 +183,7 @@ namespace LORLALIN.Tests
 
         #endregion
 
-        #region Rules
+        #region Reading and rewriting
 
         [Fact]
         public void Episodes_AreOrderedByTheirNumber()

@@ -23,7 +23,7 @@ using Xunit;
 namespace LORLALIN.Tests
 {
     /// <summary>
-    /// Issue 4, jobs 5-7: browsing the films and series of the stand-in database (local SQLite) in
+    /// Browsing the films and series of the stand-in database (local SQLite) in
     /// the main window, reloading, film columns and the list export.
     /// </summary>
     public class MainWindowTests : IDisposable
@@ -49,7 +49,7 @@ namespace LORLALIN.Tests
             Directory.Delete(dir, true);
         }
 
-        #region Jobs
+        #region Films and series tabs
 
         [Fact]
         public void Films_SearchFiltersByTitle_FocusShowsTheFilm_ButtonsStartItsFileAndFolder()

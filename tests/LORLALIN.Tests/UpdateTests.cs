@@ -17,7 +17,7 @@ using Xunit;
 namespace LORLALIN.Tests
 {
     /// <summary>
-    /// Issue 7: the update check, the release notes and the updater, against the update server's
+    /// The update check, the release notes and the updater, against the update server's
     /// stand-in on a free localhost port. Its data offers one newer version of the viewer with
     /// two files: a primary exe that notes its start, and a text file in a subfolder.
     /// </summary>
