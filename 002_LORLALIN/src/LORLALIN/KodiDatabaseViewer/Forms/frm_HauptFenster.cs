@@ -8,7 +8,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -801,8 +800,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                     }
                     using (UpdateServiceSoapClient UService = new UpdateServiceSoapClient())
                     {
-                        Task<ProgrammVersion> t = UService.GetVersionAsync("XBMC Database Viewer", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
-                        var programmVersion = await (t);
+                        var programmVersion = await UService.GetVersionAsync("XBMC Database Viewer", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
                         var programmVersionNow = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                         // Version compares component by component, so 1.2.10 counts as newer than
                         // 1.2.9.
@@ -852,17 +850,15 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                     }
                     else
                     {
-                        MessageBox.Show(String.Format("Die Datenbank ist offline und wurde noch nicht offline verfügbar gemacht!"), "Remote Datenbank nicht verfügbar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("Die Datenbank ist offline und wurde noch nicht offline verfügbar gemacht!", "Remote Datenbank nicht verfügbar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
                 else
                 {
                     Models.DataBase.RemoteSQLiteOfflineAktiv = false;
                     cb_CopyToLocal.Visible = true;
-                    // Both day and month are 01, so this parses to DateTime.MinValue under either
-                    // day/month order. That is the value LastSync holds when no sync has happened
-                    // yet.
-                    if (Properties.Settings.Default?.LastSync != DateTime.Parse("01.01.0001"))
+                    // LastSync holds DateTime.MinValue when no sync has happened yet.
+                    if (Properties.Settings.Default.LastSync != DateTime.MinValue)
                     {
                         lb_OfflineModus.Text = String.Format("[Letzter Sync {0}]", Properties.Settings.Default.LastSync);
                         // The checkbox starts at 259 and is 198 wide, ending at 457, so 456 puts
@@ -907,7 +903,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
                  where g.FullPath == EndgueltigerPath
                  select g).ToList().Count > 0)
             {
-                MessageBox.Show(String.Format("Na den habe wir doch schon in den Kopier Liste..."), "Nicht so gierig ;)", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Na den habe wir doch schon in den Kopier Liste...", "Nicht so gierig ;)", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -991,6 +987,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
 		{
             Process.Start(@"https://www.paypal.me/DonateExample");
 		}
+
+        #endregion Private Methoden
     }
 }
-#endregion Private Methoden
