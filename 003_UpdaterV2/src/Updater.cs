@@ -13,7 +13,7 @@ namespace UpdaterV2 {
         const string exeName = "XBMC Database Viewer.exe";
 
         private UpdateService.Update Update;
-        private Queue<UpdateService.File> Query = new Queue<UpdateService.File>();
+        private Queue<UpdateService.File> FileQueue = new Queue<UpdateService.File>();
         private Timer Wait = new Timer() { Interval = 2000, Enabled = true };
         private readonly Stopwatch sw = new Stopwatch();
         private List<string> args = Environment.GetCommandLineArgs().ToList();
@@ -30,11 +30,11 @@ namespace UpdaterV2 {
             }
 
             if (Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().Location) == exeName) {
-                File.Delete($@"{Environment.CurrentDirectory}\{"Updater.exe"}");
-                File.Delete($@"{Environment.CurrentDirectory}\{"Updater.exe.config"}");
-                File.Move($@"{Environment.CurrentDirectory}\{exeName}", $@"{Environment.CurrentDirectory}\{"Updater.exe"}");
-                File.Move($@"{Environment.CurrentDirectory}\{exeName}.config", $@"{Environment.CurrentDirectory}\{"Updater.exe.config"}");
-                Process.Start($@"{Environment.CurrentDirectory}\{"Updater.exe"}");
+                File.Delete($@"{Environment.CurrentDirectory}\Updater.exe");
+                File.Delete($@"{Environment.CurrentDirectory}\Updater.exe.config");
+                File.Move($@"{Environment.CurrentDirectory}\{exeName}", $@"{Environment.CurrentDirectory}\Updater.exe");
+                File.Move($@"{Environment.CurrentDirectory}\{exeName}.config", $@"{Environment.CurrentDirectory}\Updater.exe.config");
+                Process.Start($@"{Environment.CurrentDirectory}\Updater.exe");
                 Application.Exit();
                 return;
             }
@@ -58,8 +58,8 @@ namespace UpdaterV2 {
                     }
                 }
 
-                foreach (UpdateService.File i in Update.Files) {
-                    Query.Enqueue(i);
+                foreach (UpdateService.File file in Update.Files) {
+                    FileQueue.Enqueue(file);
                 }
                 DownloadNextFileFromQueue();
             } catch (Exception ex) {
@@ -69,19 +69,19 @@ namespace UpdaterV2 {
 
         public void DownloadNextFileFromQueue() {
             try {
-                if (Query.Count != 0) {
+                if (FileQueue.Count != 0) {
                     using (WebClient wc = new WebClient()) {
                         wc.DownloadProgressChanged += webClient_DownloadProgressChanged;
                         wc.DownloadFileCompleted += webClient_DownloadFileCompleted;
 
-                        var i = Query.Dequeue();
-                        string target = GetPathInProgramFolder(i.Path);
+                        var file = FileQueue.Dequeue();
+                        string target = GetPathInProgramFolder(file.Path);
                         if (!Directory.Exists(Path.GetDirectoryName(target))) {
                             Directory.CreateDirectory(Path.GetDirectoryName(target));
                         }
                         sw.Restart();
 
-                        wc.DownloadFileAsync(new Uri(i.URL), target);
+                        wc.DownloadFileAsync(new Uri(file.URL), target);
                     }
                 } else {
                     Process.Start(GetPathInProgramFolder(Update.PrimaryExe));
@@ -120,8 +120,8 @@ namespace UpdaterV2 {
                 return;
             }
 
-            lb_DateiCounter.Text = $"Datei {(Update.Files.Length - Query.Count)} von {Update.Files.Length} wird heruntergeladen...";
-            pb_Gesammt.Value = ((Update.Files.Length - Query.Count) * 100) / Update.Files.Length;
+            lb_DateiCounter.Text = $"Datei {(Update.Files.Length - FileQueue.Count)} von {Update.Files.Length} wird heruntergeladen...";
+            pb_Gesammt.Value = ((Update.Files.Length - FileQueue.Count) * 100) / Update.Files.Length;
             DownloadNextFileFromQueue();
         }
 

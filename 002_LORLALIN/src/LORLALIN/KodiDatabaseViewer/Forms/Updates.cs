@@ -107,7 +107,7 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
             try
             {
                 // The updater lies beside this program and updates the folder it runs in.
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo($"{Application.StartupPath}\\{"UpdaterV2.exe"}", $"/programm \"XBMC Database Viewer\" /version {Assembly.GetExecutingAssembly().GetName().Version}") { WorkingDirectory = Application.StartupPath });
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo($"{Application.StartupPath}\\UpdaterV2.exe", $"/programm \"XBMC Database Viewer\" /version {Assembly.GetExecutingAssembly().GetName().Version}") { WorkingDirectory = Application.StartupPath });
                 //aktuellen Datei wird geschlossen
                 Application.Exit();
             }
