@@ -19,14 +19,14 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 
         public static List<Movie> GetFilme()
         {
-            string sqlstring = string.Empty;
+            string viewName = string.Empty;
             // Schema versions above 90 use view names with an underscore, and older ones use names
             // without it. GetSerien, GetSeasons and GetEpisodes switch views on the same
             // threshold.
             if (DataBase.VersionNumber > 90)
-                sqlstring = "movie_view";
+                viewName = "movie_view";
             else
-                sqlstring = "movieview";
+                viewName = "movieview";
 
             // The same view name fills all seven placeholders, so each correlated subquery matches
             // the outer row's idFile. iStreamType '0' rows give the video fields and '1' rows give
@@ -55,9 +55,9 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 	                        (SELECT iAudioChannels  FROM streamdetails WHERE idFile={4}.idFile AND iStreamType = '1' LIMIT 1)AS FilmAudioChannel,
                             (SELECT strStereoMode  FROM streamdetails WHERE idFile={5}.idFile AND iStreamType = '0' LIMIT 1)AS Film3DMode
                         from
-                            {6}", sqlstring, sqlstring, sqlstring, sqlstring, sqlstring, sqlstring, sqlstring);
+                            {6}", viewName, viewName, viewName, viewName, viewName, viewName, viewName);
 
-            var lifi = new List<Movie>();
+            var filmList = new List<Movie>();
 
             // Both SQLite variants share one code path. A type matching none of the branches
             // returns an empty list.
@@ -65,18 +65,18 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
-                    lifi = con.Query<Movie>(sql).OrderBy(x => x.FilmTitel).ToList();
+                    filmList = con.Query<Movie>(sql).OrderBy(x => x.FilmTitel).ToList();
                 }
             }
             else if (DataBase.Type == DatabaseType.MySQL)
             {
                 using (var con = new MySqlConnection(DataBase.ConnectionString))
                 {
-                    lifi = con.Query<Movie>(sql).OrderBy(x => x.FilmTitel).ToList();
+                    filmList = con.Query<Movie>(sql).OrderBy(x => x.FilmTitel).ToList();
                 }
             }
             // Rewrites the raw column values in place into display forms.
-            lifi.ForEach(x =>
+            filmList.ForEach(x =>
             {
                 if (!string.IsNullOrWhiteSpace(x.FilmPoster))
                 {
@@ -157,7 +157,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 // was found.
                 x.FilmAudioQualli = x.FilmAudioQualli + " " + FlagingTools.GetFileAudioFlagString(x.FilmAudioChannel.ToString());
             });
-            return lifi;
+            return filmList;
         }
 
         #endregion Filme
@@ -169,17 +169,17 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         /// </summary>
         public static List<Shows> GetSerien()
         {
-            string sqlstring = string.Empty;
+            string viewName = string.Empty;
             if (DataBase.VersionNumber > 90)
-                sqlstring = "tvshow_view";
+                viewName = "tvshow_view";
             else
-                sqlstring = "tvshowview";
+                viewName = "tvshowview";
 
             var sql = String.Format(@"Select
                             idShow as IDShow, c00 as Title, c01 AS Plot, c04 as Rating, c05 as FirstAired, c06 as Thumbnail, c08 as Genre,
                             c11 as FanArt, c13 as ContentRating, c14 as Network, dateAdded AS Added, strPath as Path, totalCount as SumEpisodes, totalSeasons as SumSeasons                                                
                         from
-                            {0}", sqlstring);
+                            {0}", viewName);
 
             List<Shows> listSerie = new List<Shows>();
             if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
@@ -249,17 +249,17 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         /// </summary>
         public static List<Season> GetSeasons()
         {
-            string sqlstring = string.Empty;
-            string sqlstring_sub = string.Empty;
+            string viewName = string.Empty;
+            string showViewName = string.Empty;
             if (DataBase.VersionNumber > 90)
             {
-                sqlstring = "episode_view";
-                sqlstring_sub = "tvshow_view";
+                viewName = "episode_view";
+                showViewName = "tvshow_view";
             }
             else
             {
-                sqlstring = "episodeview";
-                sqlstring_sub = "tvshowview";
+                viewName = "episodeview";
+                showViewName = "tvshowview";
             }
             var sql = String.Format(@"
             SELECT
@@ -267,7 +267,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             FROM
                 {0} 
             GROUP BY
-                idshow, c12", sqlstring);
+                idshow, c12", viewName);
 
             // Runs once per season row on the already open connection to fetch that show's
             // thumbnail XML.
@@ -277,17 +277,17 @@ namespace LORLALIN.KodiDatabaseViewer.Data
             from
                 {0}
             where 
-                idshow = @idshow", sqlstring_sub);
+                idshow = @idshow", showViewName);
 
-            var SeriesList = new List<Season>();
+            var seasonList = new List<Season>();
 
             if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
-                    SeriesList = con.Query<Season>(sql).ToList();
+                    seasonList = con.Query<Season>(sql).ToList();
 
-                    SeriesList.ForEach(x =>
+                    seasonList.ForEach(x =>
                     {
                         if (!string.IsNullOrWhiteSpace(x.IDShow.ToString()))
                         {
@@ -328,9 +328,9 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 // the other.
                 using (var con = new MySqlConnection(DataBase.ConnectionString))
                 {
-                    SeriesList = con.Query<Season>(sql).ToList();
+                    seasonList = con.Query<Season>(sql).ToList();
                     
-                    SeriesList.ForEach(x =>
+                    seasonList.ForEach(x =>
                     {
                         if (!string.IsNullOrWhiteSpace(x.IDShow.ToString()))
                         {
@@ -362,7 +362,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
 
                 }
             }
-            return SeriesList;
+            return seasonList;
         }
         #endregion
 
@@ -372,37 +372,37 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         /// </summary>
         public static List<Episodes> GetEpisodes()
         {
-            string sqlstring = string.Empty;
+            string viewName = string.Empty;
             if (DataBase.VersionNumber > 90)
-                sqlstring = "episode_view";
+                viewName = "episode_view";
             else
             {
-                sqlstring = "episodeview";
+                viewName = "episodeview";
             }
             var sql = string.Format(@"
             SELECT
                 idShow, c00 AS Title, c01 AS Plot, c05 AS FirstAired, c06 AS Thumbnail, c12 AS SeasonNumber, c13 AS EpisodeNumber, strpath AS Path,
                 strFileName AS Filename, playcount AS PlayCounter
             FROM
-                {0}", sqlstring);
+                {0}", viewName);
 
-            List<Episodes> listSerie = new List<Episodes>();
+            List<Episodes> episodeList = new List<Episodes>();
             if (DataBase.Type == DatabaseType.RemoteSQLite || DataBase.Type == DatabaseType.SQLite)
             {
                 using (var con = new SQLiteConnection(DataBase.ConnectionString))
                 {
-                    listSerie = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
+                    episodeList = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
                 }
             }
             else if (DataBase.Type == DatabaseType.MySQL)
             {
                 using (var con = new MySqlConnection(DataBase.ConnectionString))
                 {
-                    listSerie = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
+                    episodeList = con.Query<Episodes>(sql).OrderBy(x => int.TryParse(x.EpisodeNumber, out int number) ? number : 0).ToList();
                 }
             }
 
-            listSerie.ForEach(x =>
+            episodeList.ForEach(x =>
             {
                 if(!string.IsNullOrWhiteSpace(x.SeasonNumber))
                 {
@@ -432,7 +432,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
                 }
             });
 
-            return listSerie;
+            return episodeList;
         }
 
         /// <summary>
