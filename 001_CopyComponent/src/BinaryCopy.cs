@@ -100,9 +100,9 @@ namespace CopyComponent
                 bytes = new byte[sourceInfo.Length];
             }
 
-            int step = 0;
-            int totalBytesRead = bytes.Length;
-            long totalBytesReceived = sourceInfo.Length;
+            int remainingSeconds = 0;
+            int bytesToRead = bytes.Length;
+            long totalBytes = sourceInfo.Length;
             long bytesReceived = 0;
             double percent = 0;
             double bytesPerSec = 0;
@@ -112,13 +112,13 @@ namespace CopyComponent
             // Each write and the count use the bytes Read returned, which can be fewer than asked
             // for; the buffer resize below keeps the request at most the bytes left.
             int bytesRead;
-            while ((bytesRead = sourceFileStream.Read(bytes, 0, totalBytesRead)) > 0)
+            while ((bytesRead = sourceFileStream.Read(bytes, 0, bytesToRead)) > 0)
             {
                 destinationFileStream.Write(bytes, 0, bytesRead);
 
                 // Percent is taken before this chunk is added, so the first event always reports
                 // 0. For a 100000-byte file the events show 0, 32.768, 65.536 and 98.304.
-                percent = (1.0 * (bytesReceived * 100)) / totalBytesReceived;
+                percent = (1.0 * (bytesReceived * 100)) / totalBytes;
                 bytesReceived += bytesRead;
 
                 int elapsedTime = (int)Math.Round(System.DateTime.Now.Subtract(startTime).TotalMilliseconds, MidpointRounding.AwayFromZero);
@@ -134,19 +134,19 @@ namespace CopyComponent
                     // Remaining bytes divided by bytes per millisecond gives milliseconds, and
                     // dividing by 1000 gives seconds. For example, 50000000 bytes at 25 bytes/ms
                     // is 2000 s.
-                    step = (int)Math.Round(((totalBytesReceived - bytesReceived) / bytesPerSec / 1000.0), MidpointRounding.AwayFromZero);
+                    remainingSeconds = (int)Math.Round(((totalBytes - bytesReceived) / bytesPerSec / 1000.0), MidpointRounding.AwayFromZero);
                 }
                 
-                TimeSpan remaning = new TimeSpan(0, 0, step);
+                TimeSpan remaning = new TimeSpan(0, 0, remainingSeconds);
                 OnBinaryCopy(new BinaryCopyStepEventArgs(bytesReceived, percent, bytesPerSec, remaning));
 
                 // Shrinking the buffer to the bytes left makes the final Write length match the
                 // file's tail, e.g. 1696 bytes after three 32768-byte chunks of a 100000-byte
                 // file.
-                if ((totalBytesReceived - bytesReceived) < 32768)
+                if ((totalBytes - bytesReceived) < 32768)
                 {
-                    bytes = new byte[totalBytesReceived - bytesReceived];
-                    totalBytesRead = bytes.Length;
+                    bytes = new byte[totalBytes - bytesReceived];
+                    bytesToRead = bytes.Length;
                 }
             }
 
@@ -229,21 +229,20 @@ namespace CopyComponent
                 Directory.CreateDirectory(destination + "\\" + sourceFolderInfo.Name);
             }
 
-            // Despite the variable name, this first pass collects files; the same array is reused
-            // for directories below.
-            string[] subFolders = Directory.GetFiles(sourceFolder, "*", SearchOption.TopDirectoryOnly);
+            // This first pass collects files; the same array is reused for directories below.
+            string[] entries = Directory.GetFiles(sourceFolder, "*", SearchOption.TopDirectoryOnly);
 
-            foreach (string subFolder in subFolders)
+            foreach (string entry in entries)
             {
-                KeyValuePair<string, string> file = new KeyValuePair<string,string>(subFolder, destination + "\\" + sourceFolderInfo.Name);
+                KeyValuePair<string, string> file = new KeyValuePair<string,string>(entry, destination + "\\" + sourceFolderInfo.Name);
                 fileList.Add(file);
             }
 
-            subFolders = Directory.GetDirectories(sourceFolder, "*", SearchOption.TopDirectoryOnly);
+            entries = Directory.GetDirectories(sourceFolder, "*", SearchOption.TopDirectoryOnly);
 
-            foreach (string subFolder in subFolders)
+            foreach (string entry in entries)
             {
-                GetFileListFromFolder(ref fileList, subFolder, destination + "\\" + sourceFolderInfo.Name);
+                GetFileListFromFolder(ref fileList, entry, destination + "\\" + sourceFolderInfo.Name);
             }
         }
     }
