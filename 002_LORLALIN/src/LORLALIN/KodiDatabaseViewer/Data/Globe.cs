@@ -11,7 +11,7 @@ namespace LORLALIN.KodiDatabaseViewer.Data
         {
             get
             {
-                return "http://" + "www.youtube.com/embed/";
+                return "http://www.youtube.com/embed/";
             }
         }
     }

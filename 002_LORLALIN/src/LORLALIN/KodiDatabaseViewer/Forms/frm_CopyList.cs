@@ -14,7 +14,6 @@ namespace LORLALIN.KodiDatabaseViewer.Forms
         BinaryCopy bCopy = new BinaryCopy();
         Data.CopyMedia.Media copyFile;
         string copyDestination;
-        bool isCanceld;
 
         public frm_CopyList()
         {
