@@ -14,6 +14,7 @@ using DevExpress.XtraTab;
 using LORLALIN.KodiDatabaseViewer.Data;
 using LORLALIN.KodiDatabaseViewer.Forms;
 using Xunit;
+using static LORLALIN.Tests.Members;
 
 namespace LORLALIN.Tests
 {
@@ -59,11 +60,6 @@ namespace LORLALIN.Tests
 
         private string Folder(string name) => Directory.CreateDirectory(Path.Combine(dir, name)).FullName;
 
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static void Call(object owner, string method, params object[] args)
         {
             owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
@@ -99,7 +95,7 @@ namespace LORLALIN.Tests
                 new Movie { FileID = 2, FilmTitel = "Fehlt", FilmPlot = "", FilmPath = dir + "/", FilmFileName = "fehlt.mkv" },
             };
             frm_HauptFenster main = new frm_HauptFenster();
-            TextEdit search = Get<TextEdit>(main, "tb_Suchen");
+            TextEdit search = Field<TextEdit>(main, "tb_Suchen");
             KeyEventArgs f1 = new KeyEventArgs(Keys.F1);
 
             using (MessageBoxWatcher boxes = new MessageBoxWatcher())
@@ -118,10 +114,10 @@ namespace LORLALIN.Tests
             main.EpisodeList = new List<Episodes> { new Episodes { IDShow = 1, SeasonNumber = "1", Title = "Geheimnisse", Path = dir + "/", Filename = "dark.mkv" } };
             search.Text = "";
             // The tab control switches pages once it has its handle, as when shown.
-            XtraTabControl tabs = Get<XtraTabControl>(main, "xtraTabControl");
+            XtraTabControl tabs = Field<XtraTabControl>(main, "xtraTabControl");
             Assert.NotEqual(IntPtr.Zero, tabs.Handle);
             tabs.SelectedTabPageIndex = 1;
-            foreach (DataGridView grid in Grids(Get<GridControl>(main, "gridControl1")).Skip(1))
+            foreach (DataGridView grid in Grids(Field<GridControl>(main, "gridControl1")).Skip(1))
             {
                 grid.CurrentCell = grid[0, 0];
             }
@@ -142,20 +138,20 @@ namespace LORLALIN.Tests
             string a = MakeFile("a.mkv", 100000), b = MakeFile("b.mkv", 1536);
             string target = Folder("ziel");
             frm_CopyList form = OpenCopyList(a, b);
-            Assert.Equal("Gesammt: 99,2 KB", Get<Label>(form, "lb_Sum").Text);
-            TextEdit tb = Get<TextEdit>(form, "tb_CopyTarget");
-            Label rate = Get<Label>(form, "lb_tsRate");
+            Assert.Equal("Gesammt: 99,2 KB", Field<Label>(form, "lb_Sum").Text);
+            TextEdit tb = Field<TextEdit>(form, "tb_CopyTarget");
+            Label rate = Field<Label>(form, "lb_tsRate");
             List<string> seen = new List<string>();
-            Get<BackgroundWorker>(form, "bg_FileCopy").ProgressChanged += (s, e) => seen.Add(CopyMedia.MediaList[0].Progress + " | " + rate.Text);
+            Field<BackgroundWorker>(form, "bg_FileCopy").ProgressChanged += (s, e) => seen.Add(CopyMedia.MediaList[0].Progress + " | " + rate.Text);
 
             using (MessageBoxWatcher boxes = new MessageBoxWatcher())
             {
                 tb.Text = Path.Combine(dir, "fehlt");
-                Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
+                Field<SimpleButton>(form, "btn_StartCopy").PerformClick();
                 Assert.Equal(new[] { "Fehler" }, boxes.Captions);
             }
             tb.Text = target;
-            Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
+            Field<SimpleButton>(form, "btn_StartCopy").PerformClick();
 
             Assert.True(Ui.Pump(() => CopyMedia.MediaList.All(m => m.State == CopyMedia.State.Finish)));
             Assert.Equal(File.ReadAllBytes(a), File.ReadAllBytes(Path.Combine(target, "a.mkv")));
@@ -173,17 +169,17 @@ namespace LORLALIN.Tests
             string a = MakeFile("a.mkv", 1000);
             frm_CopyList form = OpenCopyList(a);
             File.Delete(a);
-            Get<TextEdit>(form, "tb_CopyTarget").Text = Folder("ziel");
+            Field<TextEdit>(form, "tb_CopyTarget").Text = Folder("ziel");
 
             using (MessageBoxWatcher boxes = new MessageBoxWatcher())
             {
-                Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
+                Field<SimpleButton>(form, "btn_StartCopy").PerformClick();
                 Assert.True(Ui.Pump(() => boxes.Captions.Count > 0));
                 Assert.Equal(new[] { "Fehler" }, boxes.Captions);
             }
             Assert.Equal(CopyMedia.State.Wait, CopyMedia.MediaList[0].State);
             Assert.StartsWith("Wartend", CopyMedia.MediaList[0].Progress);
-            Assert.True(Get<SimpleButton>(form, "btn_StartCopy").Enabled);
+            Assert.True(Field<SimpleButton>(form, "btn_StartCopy").Enabled);
         }
 
         [Fact]
@@ -192,20 +188,20 @@ namespace LORLALIN.Tests
             string a = MakeFile("a.mkv", 100000), b = MakeFile("b.mkv", 1000);
             string target = Folder("ziel");
             frm_CopyList form = OpenCopyList(a, b);
-            Get<TextEdit>(form, "tb_CopyTarget").Text = target;
+            Field<TextEdit>(form, "tb_CopyTarget").Text = target;
             // The copy waits after its first chunk until "Kopieren abbrechen" is clicked.
             ManualResetEvent started = new ManualResetEvent(false), clicked = new ManualResetEvent(false);
             List<long> steps = new List<long>();
-            Get<BinaryCopy>(form, "bCopy").BinaryCopyEvent += (s, e) => { steps.Add(e.BytesReceived); started.Set(); clicked.WaitOne(5000); };
-            Get<SimpleButton>(form, "btn_StartCopy").PerformClick();
+            Field<BinaryCopy>(form, "bCopy").BinaryCopyEvent += (s, e) => { steps.Add(e.BytesReceived); started.Set(); clicked.WaitOne(5000); };
+            Field<SimpleButton>(form, "btn_StartCopy").PerformClick();
             Assert.True(started.WaitOne(5000));
             // An entry added while the copy runs does not unlock start.
-            Label sum = Get<Label>(form, "lb_Sum");
+            Label sum = Field<Label>(form, "lb_Sum");
             string before = sum.Text;
             CopyMedia.AddCopyMedia("c.mkv", MakeFile("c.mkv", 2048));
             Assert.True(Ui.Pump(() => sum.Text != before, 3000));
-            Assert.False(Get<SimpleButton>(form, "btn_StartCopy").Enabled);
-            Get<SimpleButton>(form, "btn_CopyAbord").PerformClick();
+            Assert.False(Field<SimpleButton>(form, "btn_StartCopy").Enabled);
+            Field<SimpleButton>(form, "btn_CopyAbord").PerformClick();
             clicked.Set();
 
             Assert.True(Ui.Pump(() => CopyMedia.MediaList[0].State == CopyMedia.State.Wait, 5000));
@@ -213,7 +209,7 @@ namespace LORLALIN.Tests
             Assert.Empty(Directory.GetFiles(target));
             Assert.Equal("Wartend (97,7 KB)", CopyMedia.MediaList[0].Progress);
             Assert.Equal(CopyMedia.State.Wait, CopyMedia.MediaList[1].State);
-            Assert.True(Get<SimpleButton>(form, "btn_StartCopy").Enabled);
+            Assert.True(Field<SimpleButton>(form, "btn_StartCopy").Enabled);
         }
 
         [Fact]
@@ -221,11 +217,11 @@ namespace LORLALIN.Tests
         {
             frm_CopyList form = OpenCopyList(MakeFile("a.mkv", 1024), MakeFile("b.mkv", 2048));
             DataGridView grid = Grids(form).Single();
-            SimpleButton remove = Get<SimpleButton>(form, "btn_Remove");
+            SimpleButton remove = Field<SimpleButton>(form, "btn_Remove");
             grid.CurrentCell = grid[0, 1];
             remove.PerformClick();
             Assert.Equal(new[] { 1 }, CopyMedia.MediaList.Select(m => m.ID));
-            Assert.True(Ui.Pump(() => Get<Label>(form, "lb_Sum").Text == "Gesammt: 1 KB", 3000));
+            Assert.True(Ui.Pump(() => Field<Label>(form, "lb_Sum").Text == "Gesammt: 1 KB", 3000));
 
             CopyMedia.MediaList[0].State = CopyMedia.State.Busy;
             grid.CurrentCell = grid[0, 0];

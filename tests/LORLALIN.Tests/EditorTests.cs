@@ -13,6 +13,7 @@ using LORLALIN.KodiDatabaseViewer.Forms;
 using LORLALIN.KodiDatabaseViewer.Models;
 using LORLALIN.KodiDatabaseViewer.Properties;
 using Xunit;
+using static LORLALIN.Tests.Members;
 
 namespace LORLALIN.Tests
 {
@@ -54,15 +55,15 @@ namespace LORLALIN.Tests
                 // Mono's PictureBox refuses a new ImageLocation while the last one still loads, so each
                 // focused film's poster and fan art are let finish (they fail fast: the host does not exist).
                 int loads = 0;
-                Get<PictureBox>(main, "pb_FanArt").LoadCompleted += (s, e) => loads++;
-                Get<PictureBox>(main, "pb_Cover").LoadCompleted += (s, e) => loads++;
+                Field<PictureBox>(main, "pb_FanArt").LoadCompleted += (s, e) => loads++;
+                Field<PictureBox>(main, "pb_Cover").LoadCompleted += (s, e) => loads++;
                 main.Show();
-                Assert.True(Ui.Pump(() => Get<Label>(main, "lb_FileCounter").Text.Contains(" 4 Filme") && loads == 2));
-                var grid = Get<GridControl>(main, "gridControl");
+                Assert.True(Ui.Pump(() => Field<Label>(main, "lb_FileCounter").Text.Contains(" 4 Filme") && loads == 2));
+                var grid = Field<GridControl>(main, "gridControl");
                 var rows = grid.Controls[0].Controls.OfType<DataGridView>().Single(g => g.RowCount == 4);
                 rows.CurrentCell = rows[0, 2];
                 Assert.True(Ui.Pump(() => loads == 4));
-                var menu = Get<ToolStripMenuItem>(main, "trailerToolToolStripMenuItem");
+                var menu = Field<ToolStripMenuItem>(main, "trailerToolToolStripMenuItem");
                 menu.PerformClick();
                 menu.PerformClick();
                 var f = Application.OpenForms.OfType<frm_Tools_Edit>().Single();
@@ -73,8 +74,8 @@ namespace LORLALIN.Tests
                     Assert.Equal("Inception|12|Action / Science-Fiction / Thriller|2010|3|incep2010t1", Fields(f));
                     // A film added to the loaded list behind the grid's back shows only once the grid re-reads the list.
                     Movies.MovieList.Add(new Movie { FileID = 99, FilmTitel = "Neu" });
-                    Get<TextEdit>(f, "tb_Titel").Text = "Inception (2010)";
-                    Get<SimpleButton>(f, "simpleButton1").PerformClick();
+                    Field<TextEdit>(f, "tb_Titel").Text = "Inception (2010)";
+                    Field<SimpleButton>(f, "simpleButton1").PerformClick();
                     var view = (GridView)grid.MainView;
                     Assert.Equal("Inception (2010)", view.GetRowCellValue(3, "FilmTitel"));
                     Assert.Equal(4, view.LocateByValue("FileID", 99));
@@ -99,10 +100,10 @@ namespace LORLALIN.Tests
             {
                 // "FSK 12" shows as the number only.
                 Assert.Equal("Inception|12|Action / Science-Fiction / Thriller|2010|3|incep2010t1", Fields(f));
-                Get<RadioButton>(f, "rb_MPAA").Checked = true;
+                Field<RadioButton>(f, "rb_MPAA").Checked = true;
                 Set(f, "Inception (Director's Cut)|16|Thriller|2011|5|neuKey");
-                Get<SimpleButton>(f, "simpleButton1").PerformClick();
-                Assert.Equal("Update der Filminformationen war erfolgreich!", Get<Label>(f, "lb_Info").Text);
+                Field<SimpleButton>(f, "simpleButton1").PerformClick();
+                Assert.Equal("Update der Filminformationen war erfolgreich!", Field<Label>(f, "lb_Info").Text);
             }
             finally
             {
@@ -116,7 +117,7 @@ namespace LORLALIN.Tests
             Assert.Equal(changes + 1, MovieEditor.CountChanges);
             Assert.Equal("rb_MPAA", S.Tools_rb_Alterseinstufung);
             var g = Open();
-            Assert.True(Get<RadioButton>(g, "rb_MPAA").Checked);
+            Assert.True(Field<RadioButton>(g, "rb_MPAA").Checked);
             g.Close();
         }
 
@@ -130,7 +131,7 @@ namespace LORLALIN.Tests
                 var f = Open();
                 // Longer than the 3000 ms after which tm_Blank clears other notes.
                 Ui.Pump(() => false, 3500);
-                Assert.Equal("Nur in Online Modus verfügbar!", Get<Label>(f, "lb_Info").Text);
+                Assert.Equal("Nur in Online Modus verfügbar!", Field<Label>(f, "lb_Info").Text);
                 f.Close();
             }
             finally
@@ -150,10 +151,10 @@ namespace LORLALIN.Tests
             {
                 Set(f, "x|12|Science-Fiction / Drama|1999|1|y");
                 foreach (string box in new[] { "cb_Titel", "cb_Genre", "cb_Year", "cb_Trailer" })
-                    Get<CheckEdit>(f, box).Checked = ticked;
-                Get<SimpleButton>(f, "btn_TMDB").PerformClick();
+                    Field<CheckEdit>(f, box).Checked = ticked;
+                Field<SimpleButton>(f, "btn_TMDB").PerformClick();
                 Assert.Equal(fields, Fields(f));
-                Assert.Equal("Filminformationen erfolgreich geladen!", Get<Label>(f, "lb_Info").Text);
+                Assert.Equal("Filminformationen erfolgreich geladen!", Field<Label>(f, "lb_Info").Text);
             }
             finally
             {
@@ -172,11 +173,11 @@ namespace LORLALIN.Tests
             var f = Open();
             try
             {
-                Get<CheckEdit>(f, "cb_Trailer").Checked = true;
-                Get<SimpleButton>(f, "btn_TMDB").PerformClick();
-                Assert.Equal(trailer, Get<TextEdit>(f, "tb_Trailer").Text);
-                Assert.Equal(note, Get<Label>(f, "lb_Info").Text);
-                Assert.Equal(Color.FromName(color).ToArgb(), Get<Label>(f, "lb_Info").ForeColor.ToArgb());
+                Field<CheckEdit>(f, "cb_Trailer").Checked = true;
+                Field<SimpleButton>(f, "btn_TMDB").PerformClick();
+                Assert.Equal(trailer, Field<TextEdit>(f, "tb_Trailer").Text);
+                Assert.Equal(note, Field<Label>(f, "lb_Info").Text);
+                Assert.Equal(Color.FromName(color).ToArgb(), Field<Label>(f, "lb_Info").ForeColor.ToArgb());
             }
             finally
             {
@@ -217,24 +218,19 @@ namespace LORLALIN.Tests
 
         private static string Fields(Form f)
         {
-            return string.Join("|", Boxes.Select(b => Get<TextEdit>(f, b).Text));
+            return string.Join("|", Boxes.Select(b => Field<TextEdit>(f, b).Text));
         }
 
         private static void Set(Form f, string values)
         {
             string[] v = values.Split('|');
             for (int i = 0; i < Boxes.Length; i++)
-                Get<TextEdit>(f, Boxes[i]).Text = v[i];
+                Field<TextEdit>(f, Boxes[i]).Text = v[i];
         }
 
         private static string Row(Movie m)
         {
             return string.Join("|", m.FilmTitel, m.FilmFreigabe, m.FilmGenre, m.FilmJahr, m.FilmPlayCount, m.FilmTrailer);
-        }
-
-        private static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         #endregion

@@ -15,6 +15,7 @@ using LORLALIN.KodiDatabaseViewer.Properties;
 using MySql.Data.MySqlClient;
 using XBMCDatabaseViewer.Forms;
 using Xunit;
+using static LORLALIN.Tests.Members;
 
 namespace LORLALIN.Tests
 {
@@ -73,13 +74,13 @@ namespace LORLALIN.Tests
                     if (d == null || !d.Visible)
                         return;
                     t.Stop();
-                    loadedLocal = Get<RadioButton>(d, "rb_LocalSqlite").Checked && Get<TextEdit>(d, "tb_DatenBankIP").Text == "localhost";
-                    Get<RadioButton>(d, "rb_MySql").Checked = true;
-                    Get<TextEdit>(d, "tb_DatenBankIP").Text = "localhost:3306";
-                    Get<SimpleButton>(d, "bt_Speichern").PerformClick();
+                    loadedLocal = Field<RadioButton>(d, "rb_LocalSqlite").Checked && Field<TextEdit>(d, "tb_DatenBankIP").Text == "localhost";
+                    Field<RadioButton>(d, "rb_MySql").Checked = true;
+                    Field<TextEdit>(d, "tb_DatenBankIP").Text = "localhost:3306";
+                    Field<SimpleButton>(d, "bt_Speichern").PerformClick();
                 };
                 t.Start();
-                Get<ToolStripMenuItem>(f, "datenbankToolStripMenuItem").PerformClick();
+                Field<ToolStripMenuItem>(f, "datenbankToolStripMenuItem").PerformClick();
                 t.Dispose();
                 S.SettingsSaving -= onSave;
                 Assert.True(loadedLocal && saved);
@@ -100,7 +101,7 @@ namespace LORLALIN.Tests
                 f.Show();
                 Assert.True(Ui.Pump(() => Text(f, "lb_FileCounter").Contains(" 4 Filme")));
                 Assert.Equal("DB Version: 116", Text(f, "lb_DBVersion"));
-                var films = (IEnumerable<Movie>)Get<DevExpress.XtraGrid.GridControl>(f, "gridControl").DataSource;
+                var films = (IEnumerable<Movie>)Field<DevExpress.XtraGrid.GridControl>(f, "gridControl").DataSource;
                 Assert.Equal(new[] { "Avatar", "Das Leben der Anderen", "Der Marsianer", "Inception" }, films.Select(x => x.FilmTitel));
                 Assert.Empty(w.Captions);
             }
@@ -118,8 +119,8 @@ namespace LORLALIN.Tests
                 {
                     f.Show();
                     Assert.True(Ui.Pump(() => Text(f, "lb_FileCounter").Contains(" 4 Filme")));
-                    Get<CheckEdit>(f, "cb_CopyToLocal").Checked = true;
-                    Get<SimpleButton>(f, "bt_DBRefresh").PerformClick();
+                    Field<CheckEdit>(f, "cb_CopyToLocal").Checked = true;
+                    Field<SimpleButton>(f, "bt_DBRefresh").PerformClick();
                     Assert.True(File.Exists(Path.Combine(Offline, "offlineDB116.db")));
                     Assert.True(S.LastSync > DateTime.Now.AddMinutes(-1));
                     Assert.Equal(string.Format("[Letzter Sync {0}]", S.LastSync), Text(f, "lb_OfflineModus"));
@@ -129,7 +130,7 @@ namespace LORLALIN.Tests
                 {
                     f.Show();
                     Assert.True(Ui.Pump(() => Text(f, "lb_FileCounter").Contains(" 4 Filme")));
-                    Assert.True(Get<Label>(f, "lb_OfflineModus").Visible);
+                    Assert.True(Field<Label>(f, "lb_OfflineModus").Visible);
                     Assert.StartsWith("[Offline Modus]", Text(f, "lb_OfflineModus"));
                 }
                 Assert.Empty(w.Captions);
@@ -174,10 +175,10 @@ namespace LORLALIN.Tests
                 Assert.True(Ui.Pump(() => w.Captions.Count > 0));
                 Ui.Pump(() => false, 300);
                 Assert.Equal(new[] { caption }, w.Captions);
-                Assert.False(Get<System.ComponentModel.BackgroundWorker>(f, "bw_SQLLoad").IsBusy);
+                Assert.False(Field<System.ComponentModel.BackgroundWorker>(f, "bw_SQLLoad").IsBusy);
                 // The wait picture goes and the inputs stay off.
-                Assert.False(Get<Control>(f, "pb_PlzWait").Visible);
-                Assert.False(Get<Control>(f, "bt_DBRefresh").Enabled);
+                Assert.False(Field<Control>(f, "pb_PlzWait").Visible);
+                Assert.False(Field<Control>(f, "bt_DBRefresh").Enabled);
             }
         }
 
@@ -360,9 +361,7 @@ namespace LORLALIN.Tests
                 .Concat(SelectionsTools.GetSeasons().Select(x => string.Join("/", x.IDShow, x.SeasonNumber, x.Sum, x.Thumbnail)))
                 .Concat(SelectionsTools.GetEpisodes().Select(x => string.Join("/", x.IDShow, x.Title, x.SeasonNumber, x.EpisodeNumber))));
 
-        private static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        private static string Text(Control form, string label) => Get<Control>(form, label).Text;
+        private static string Text(Control form, string label) => Field<Control>(form, label).Text;
 
         #endregion
     }

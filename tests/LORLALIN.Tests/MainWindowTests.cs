@@ -19,6 +19,7 @@ using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using PdfSharp.Pdf.IO;
 using Xunit;
+using static LORLALIN.Tests.Members;
 
 namespace LORLALIN.Tests
 {
@@ -347,11 +348,6 @@ namespace LORLALIN.Tests
                 }
             };
             timer.Start();
-        }
-
-        private static T Field<T>(object o, string name, Type type = null)
-        {
-            return (T)(type ?? o.GetType()).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -47,6 +48,15 @@ namespace LORLALIN.Tests
         private readonly Control control;
         public FormContext(Control control) => this.control = control;
         public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+    }
+
+    /// <summary>Reads a private instance field, declared on the object's own type or on the given type.</summary>
+    public static class Members
+    {
+        public static T Field<T>(object owner, string name, Type type = null)
+        {
+            return (T)(type ?? owner.GetType()).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
     }
 
     public static class Ui

@@ -13,6 +13,7 @@ using LORLALIN.KodiDatabaseViewer.Forms;
 using Microsoft.CSharp;
 using UpdateServiceStub;
 using Xunit;
+using static LORLALIN.Tests.Members;
 
 namespace LORLALIN.Tests
 {
@@ -64,17 +65,12 @@ namespace LORLALIN.Tests
             Directory.Delete(folder, true);
         }
 
-        private static object Member(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         [Fact]
         public void UpdateCheck_ShowsTheLabelWhenTheServerHasANewerVersion()
         {
             using (frm_HauptFenster form = new frm_HauptFenster())
             {
-                Label label = (Label)Member(form, "lb_UpdateVerfuegbar");
+                Label label = (Label)Field<object>(form, "lb_UpdateVerfuegbar");
                 bool shown = false;
                 // The form is not shown, so Visible reads false; the change of the label's own flag
                 // counts. UpdateCheck resumes through the form's synchronization context, so only
@@ -90,13 +86,13 @@ namespace LORLALIN.Tests
             using (Updates form = new Updates())
             {
                 form.Show();
-                Assert.True(Ui.Pump(() => !((Control)Member(form, "pb_Wait")).Visible));
+                Assert.True(Ui.Pump(() => !((Control)Field<object>(form, "pb_Wait")).Visible));
 
-                Assert.Equal(Notes.Replace("\n", Environment.NewLine), ((Control)Member(form, "tb_ReleaseNotes")).Text);
-                Assert.Equal("9.1.0.0", ((Control)Member(form, "lb_ServerVersion")).Text);
+                Assert.Equal(Notes.Replace("\n", Environment.NewLine), ((Control)Field<object>(form, "tb_ReleaseNotes")).Text);
+                Assert.Equal("9.1.0.0", ((Control)Field<object>(form, "lb_ServerVersion")).Text);
                 long size = new FileInfo(Path.Combine(folder, "Server", "XBMC Database Viewer", "9.1.0.0", "UpdateStart.exe")).Length + "Inhalt der zweiten Datei".Length;
-                Assert.Equal($"{size / 1024.0:0.##} KB", ((Control)Member(form, "lb_DownloadGroesse")).Text);
-                Assert.True(((Control)Member(form, "bt_Updaten")).Visible);
+                Assert.Equal($"{size / 1024.0:0.##} KB", ((Control)Field<object>(form, "lb_DownloadGroesse")).Text);
+                Assert.True(((Control)Field<object>(form, "bt_Updaten")).Visible);
             }
         }
 
@@ -185,7 +181,7 @@ namespace LORLALIN.Tests
                 typeof(UpdaterV2.Updater).GetMethod("Form1_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(updater, new object[] { updater, EventArgs.Empty });
 
                 Assert.Equal(new[] { "Fehler!" }, watcher.Captions);
-                Assert.Null(Member(updater, "Update"));
+                Assert.Null(Field<object>(updater, "Update"));
             }
         }
 
